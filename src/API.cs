@@ -7,6 +7,14 @@ using System.IO;
 
 namespace AddonHelper
 {
+    /// <summary>
+    /// Which of Image or Animation a DragCallback carries.
+    /// </summary>
+    public enum DragCallbackType
+    {
+        Image,
+        Animation
+    }
     public class DragCallback
     {
         /// <summary>
